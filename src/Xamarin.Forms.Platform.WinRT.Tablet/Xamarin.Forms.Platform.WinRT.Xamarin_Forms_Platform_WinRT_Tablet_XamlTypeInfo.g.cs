@@ -1157,5 +1157,149 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlT
 			return xamlMember;
 		}
 	}
+
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+	/// <summary>
+	/// Main class for providing metadata for the app or library
+	/// </summary>
+	public sealed class XamlMetaDataProvider : global::Windows.UI.Xaml.Markup.IXamlMetadataProvider
+	{
+		private XamlTypeInfoProvider _provider = new XamlTypeInfoProvider();
+
+		/// <summary>
+		/// GetXamlType(Type)
+		/// </summary>
+		public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(global::System.Type type)
+		{
+			return _provider.GetXamlTypeByType(type);
+		}
+
+		/// <summary>
+		/// GetXamlType(String)
+		/// </summary>
+		public global::Windows.UI.Xaml.Markup.IXamlType GetXamlType(string fullName)
+		{
+			return _provider.GetXamlTypeByName(fullName);
+		}
+	}
+
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+	/// <summary>
+	/// XamlSystemBaseType: a type the host knows itself
+	/// </summary>
+	internal class XamlSystemBaseType : global::Windows.UI.Xaml.Markup.IXamlType
+	{
+		public XamlSystemBaseType(string fullName, global::System.Type underlyingType)
+		{
+			FullName = fullName;
+			UnderlyingType = underlyingType;
+		}
+
+		public string FullName { get; }
+
+		public global::System.Type UnderlyingType { get; }
+
+		virtual public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return null; } }
+
+		virtual public bool IsConstructible { get { return false; } }
+
+		virtual public object ActivateInstance() { throw new global::System.NotImplementedException(); }
+
+		virtual public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name) { return null; }
+	}
+
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+	/// <summary>
+	/// XamlUserType
+	/// </summary>
+	internal class XamlUserType : XamlSystemBaseType
+	{
+		private XamlTypeInfoProvider _provider;
+		private global::Windows.UI.Xaml.Markup.IXamlType _baseType;
+		private global::System.Collections.Generic.List<string> _memberNames = new global::System.Collections.Generic.List<string>();
+
+		public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+			: base(fullName, fullType)
+		{
+			_provider = provider;
+			_baseType = baseType;
+		}
+
+		override public global::Windows.UI.Xaml.Markup.IXamlType BaseType { get { return _baseType; } }
+
+		override public bool IsConstructible { get { return Activator != null; } }
+
+		override public object ActivateInstance() { return Activator(); }
+
+		/// <summary>
+		/// GetMember(): a member of the names given to AddMemberName(), else null
+		/// </summary>
+		override public global::Windows.UI.Xaml.Markup.IXamlMember GetMember(string name)
+		{
+			if (!_memberNames.Contains(name))
+				return null;
+			return _provider.GetMemberByLongName(FullName + "." + name);
+		}
+
+		public Activator Activator { get; set; }
+
+		public bool IsReturnTypeStub { get; private set; }
+
+		public bool IsLocalType { get; private set; }
+
+		public void AddMemberName(string shortName) { _memberNames.Add(shortName); }
+
+		public void SetIsReturnTypeStub() { IsReturnTypeStub = true; }
+
+		public void SetIsLocalType() { IsLocalType = true; }
+	}
+
+	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
+	[global::System.Diagnostics.DebuggerNonUserCodeAttribute]
+	/// <summary>
+	/// XamlMember
+	/// </summary>
+	internal class XamlMember : global::Windows.UI.Xaml.Markup.IXamlMember
+	{
+		private XamlTypeInfoProvider _provider;
+		private string _typeName;
+
+		public XamlMember(XamlTypeInfoProvider provider, string name, string typeName)
+		{
+			_provider = provider;
+			_typeName = typeName;
+			Name = name;
+		}
+
+		public string Name { get; }
+
+		public global::Windows.UI.Xaml.Markup.IXamlType Type { get { return _provider.GetXamlTypeByName(_typeName); } }
+
+		public bool IsDependencyProperty { get; private set; }
+
+		public bool IsReadOnly { get; private set; }
+
+		public Getter Getter { get; set; }
+
+		public Setter Setter { get; set; }
+
+		public void SetIsDependencyProperty() { IsDependencyProperty = true; }
+
+		public void SetIsReadOnly() { IsReadOnly = true; }
+
+		public object GetValue(object instance) { return Getter(instance); }
+
+		public void SetValue(object instance, object value) { Setter(instance, value); }
+	}
+
+	/// <summary>
+	/// Activator, Getter, Setter: what XamlUserType and XamlMember call
+	/// </summary>
+	internal delegate object Activator();
+	internal delegate object Getter(object instance);
+	internal delegate void Setter(object instance, object value);
 	#pragma warning restore 1591
 }

@@ -1,0 +1,6 @@
+namespace Xamarin.Forms
+{
+	public abstract class Element : BindableObject
+	{
+	}
+}

@@ -1,0 +1,8 @@
+using Windows.UI.Xaml.Data;
+
+namespace Xamarin.Forms.Platform.WinRT
+{
+	public class ColorConverter : IValueConverter
+	{
+	}
+}
