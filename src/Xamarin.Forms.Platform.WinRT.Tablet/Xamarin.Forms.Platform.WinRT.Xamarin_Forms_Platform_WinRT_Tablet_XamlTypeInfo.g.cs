@@ -1221,8 +1221,8 @@ namespace Xamarin.Forms.Platform.WinRT.Xamarin_Forms_Platform_WinRT_Tablet_XamlT
 		private global::Windows.UI.Xaml.Markup.IXamlType _baseType;
 		private global::System.Collections.Generic.List<string> _memberNames = new global::System.Collections.Generic.List<string>();
 
-		public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type fullType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
-			: base(fullName, fullType)
+		public XamlUserType(XamlTypeInfoProvider provider, string fullName, global::System.Type underlyingType, global::Windows.UI.Xaml.Markup.IXamlType baseType)
+			: base(fullName, underlyingType)
 		{
 			_provider = provider;
 			_baseType = baseType;
